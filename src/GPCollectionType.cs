@@ -1,0 +1,8 @@
+/// <summary>
+/// GLOBAL is 0, the default value.
+/// </summary>
+public enum GPCollectionType
+{
+	GLOBAL,
+	FRIENDS
+}

@@ -1,0 +1,14 @@
+/// <summary>
+/// Runs from STATUS_NOT_INVITED_YET 0 to STATUS_UNRESPONSIVE 6.
+/// </summary>
+[global::System.Serializable]
+public enum GP_RTM_ParticipantStatus
+{
+	STATUS_NOT_INVITED_YET,
+	STATUS_INVITED,
+	STATUS_JOINED,
+	STATUS_DECLINED,
+	STATUS_LEFT,
+	STATUS_FINISHED,
+	STATUS_UNRESPONSIVE
+}

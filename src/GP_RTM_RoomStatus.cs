@@ -1,0 +1,11 @@
+public enum GP_RTM_RoomStatus
+{
+	/// <summary>
+	/// Starting at -1 makes ROOM_STATUS_INVITING 0 and ROOM_STATUS_ACTIVE 3.
+	/// </summary>
+	ROOM_VARIANT_DEFAULT = -1,
+	ROOM_STATUS_INVITING,
+	ROOM_STATUS_AUTO_MATCHING,
+	ROOM_STATUS_CONNECTING,
+	ROOM_STATUS_ACTIVE
+}

@@ -1,0 +1,11 @@
+/// <summary>
+/// MATCH_TURN_STATUS_INVITED is 0; MY_TURN 1, THEIR_TURN 2, COMPLETE 3.
+/// </summary>
+[global::System.Serializable]
+public enum GP_TBM_MatchTurnStatus
+{
+	MATCH_TURN_STATUS_INVITED,
+	MATCH_TURN_STATUS_MY_TURN,
+	MATCH_TURN_STATUS_THEIR_TURN,
+	MATCH_TURN_STATUS_COMPLETE
+}

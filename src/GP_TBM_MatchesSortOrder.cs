@@ -1,0 +1,8 @@
+/// <summary>
+/// SORT_ORDER_MOST_RECENT_FIRST is 0, the default value.
+/// </summary>
+public enum GP_TBM_MatchesSortOrder
+{
+	SORT_ORDER_MOST_RECENT_FIRST,
+	SORT_ORDER_SOCIAL_AGGREGATION
+}
