@@ -98,7 +98,7 @@ public class Player {
 		MonoBehaviour script = scripts.FirstOrDefault(s => s.GetType().GetMethod(method) != null)
 			?? throw new MissingMethodException("no button calls " + method);
 		Call(script, method, number);
-		Settle();
+		LoadRequested();
 	}
 
 	public void Frame(int count = 1, float seconds = 1f / 60) {
@@ -109,16 +109,12 @@ public class Player {
 			MonoBehaviour.StepCoroutines();
 			LoadRequested();
 		}
-		Settle();
 	}
 
-	// Plays out pending coroutines and loads the level asked for.
-	void Settle() {
-		LoadRequested();
-		while (MonoBehaviour.CoroutinesPending) {
-			MonoBehaviour.StepCoroutines();
-			LoadRequested();
-		}
+	// Runs frames while a coroutine waits, so a loading screen plays out.
+	public void Settle() {
+		while (MonoBehaviour.CoroutinesPending)
+			Frame();
 	}
 
 	void LoadRequested() {

@@ -14,6 +14,7 @@ while (!Application.quitRequested && (line = Console.ReadLine()) != null) {
 			player.Frame(w.Length > 1 ? int.Parse(w[1]) : 1, w.Length > 2 ? float.Parse(w[2]) : 1f / 60);
 		else
 			continue;
+		player.Settle();
 	} catch (Exception e) {
 		Console.WriteLine(e.GetType().Name + ": " + e.Message);
 	}
