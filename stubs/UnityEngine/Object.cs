@@ -47,7 +47,7 @@ namespace UnityEngine
 		public static void StepCoroutines()
 		{
 			foreach (var r in running.ToArray())
-				if (running.Contains(r) && !Step(r.routine))
+				if (!Step(r.routine))
 					running.Remove(r);
 		}
 
