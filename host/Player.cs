@@ -11,29 +11,29 @@ using UnityEngine.UI;
 
 // Does the engine's part: loads scenes by build index, fills the scripts' fields, runs frames and routes clicks.
 public class Player {
-	// Build index: scene name, count of the Sprite[] field that is not spr, and scripts.
-	static readonly Dictionary<int, (string name, int sprites, Type[] scripts)> scenes = new Dictionary<int, (string, int, Type[])> {
-		{ 0, ("main menu", 3, new[] { typeof(changeClass) }) },
-		{ 1, ("introduction", 0, new[] { typeof(managerScript) }) },
-		{ 2, ("driving rules", 0, new[] { typeof(managerScript) }) },
-		{ 3, ("responsibilities", 0, new[] { typeof(managerScript) }) },
-		{ 4, ("defensive driving", 0, new[] { typeof(managerScript) }) },
-		{ 5, ("vehicle controls", 8, new[] { typeof(vehiclecontrols) }) },
-		{ 6, ("exam review", 0, new[] { typeof(textFiles) }) },
-		{ 7, ("take exam", 0, new[] { typeof(takeExam) }) },
-		{ 8, ("pre-licence", 0, new[] { typeof(managerScript) }) },
-		{ 9, ("scoring", 5, new[] { typeof(scoring) }) },
-		{ 10, ("licence test", 55, new[] { typeof(licencetest) }) },
-		{ 11, ("glossary", 0, new[] { typeof(glossary) }) },
-		{ 12, ("licence test motorcycle", 48, new[] { typeof(licencetest1) }) },
-		{ 13, ("licence test class 2", 53, new[] { typeof(licencetest2) }) },
-		{ 14, ("vehicle controls motorcycle", 8, new[] { typeof(vehiclecontrols) }) },
-		{ 15, ("vehicle controls class 2", 8, new[] { typeof(vehiclecontrols) }) },
-		{ 16, ("pre-licence motorcycle", 0, new[] { typeof(managerScript) }) },
-		{ 17, ("pre-licence class 2", 0, new[] { typeof(managerScript) }) },
-		{ 18, ("take exam motorcycle", 0, new[] { typeof(takeExam1) }) },
-		{ 19, ("take exam class 2", 0, new[] { typeof(takeExam2) }) },
-		{ 20, ("loading", 0, new[] { typeof(LoadWaiting) }) },
+	// Build index: scene name, count of the Sprite[] field that is not spr, scripts, and the button that puts up the first page.
+	static readonly Dictionary<int, (string name, int sprites, Type[] scripts, (string method, int number) first)> scenes = new Dictionary<int, (string, int, Type[], (string, int))> {
+		{ 0, ("main menu", 3, new[] { typeof(changeClass) }, default) },
+		{ 1, ("introduction", 0, new[] { typeof(managerScript) }, ("PreviousPage", 19)) },
+		{ 2, ("driving rules", 0, new[] { typeof(managerScript) }, ("PreviousPage1", 74)) },
+		{ 3, ("responsibilities", 0, new[] { typeof(managerScript) }, ("PreviousPage3", 39)) },
+		{ 4, ("defensive driving", 0, new[] { typeof(managerScript) }, ("PreviousPage2", 13)) },
+		{ 5, ("vehicle controls", 8, new[] { typeof(vehiclecontrols) }, ("changeImage", 0)) },
+		{ 6, ("exam review", 0, new[] { typeof(textFiles) }, default) },
+		{ 7, ("take exam", 0, new[] { typeof(takeExam) }, default) },
+		{ 8, ("pre-licence", 0, new[] { typeof(managerScript) }, ("PreviousPage4", 26)) },
+		{ 9, ("scoring", 5, new[] { typeof(scoring) }, default) },
+		{ 10, ("licence test", 55, new[] { typeof(licencetest) }, default) },
+		{ 11, ("glossary", 0, new[] { typeof(glossary) }, default) },
+		{ 12, ("licence test motorcycle", 48, new[] { typeof(licencetest1) }, default) },
+		{ 13, ("licence test class 2", 53, new[] { typeof(licencetest2) }, default) },
+		{ 14, ("vehicle controls motorcycle", 8, new[] { typeof(vehiclecontrols) }, ("changeImage", 0)) },
+		{ 15, ("vehicle controls class 2", 8, new[] { typeof(vehiclecontrols) }, ("changeImage", 0)) },
+		{ 16, ("pre-licence motorcycle", 0, new[] { typeof(managerScript) }, ("PreviousPage5", 27)) },
+		{ 17, ("pre-licence class 2", 0, new[] { typeof(managerScript) }, ("PreviousPage6", 26)) },
+		{ 18, ("take exam motorcycle", 0, new[] { typeof(takeExam1) }, default) },
+		{ 19, ("take exam class 2", 0, new[] { typeof(takeExam2) }, default) },
+		{ 20, ("loading", 0, new[] { typeof(LoadWaiting) }, default) },
 	};
 
 	static readonly string questions = Path.Combine(AppContext.BaseDirectory, "Questions");
@@ -59,6 +59,8 @@ public class Player {
 		foreach (MonoBehaviour script in scripts)
 			if (Call(script, "Start") is IEnumerator routine)
 				script.StartCoroutine(routine);
+		if (scene.first.method != null)
+			Click(scene.first.method, scene.first.number);
 	}
 
 	static object Fill(FieldInfo f, int sprites) {

@@ -4,6 +4,9 @@ using Xunit;
 public class ChapterTests {
 	static Player Chapter(int scene, string n, int pages, Func<int, string> body, Func<int, string> heading) {
 		var p = Screen.Open(scene);
+		Assert.Equal("Page 1 /" + pages, p.Text("textPage"));
+		Assert.Equal(heading(0), p.Text("textHead"));
+		Assert.Equal(body(0), p.Text("textField"));
 		p.Click("NextPage" + n, pages);
 		Assert.Equal("Page 2 /" + pages, p.Text("textPage"));
 		Assert.Equal(heading(1), p.Text("textHead"));

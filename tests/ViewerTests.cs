@@ -7,6 +7,7 @@ public class ViewerTests {
 	[Fact]
 	public void VehicleControlsShowThePictureAskedFor() {
 		var p = Screen.Open(5);
+		Assert.Equal("images 0", p.Sprite("ImageHolder"));
 		p.Click("changeImage", 3);
 		Assert.Equal("images 3", p.Sprite("ImageHolder"));
 	}
