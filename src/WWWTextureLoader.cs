@@ -25,6 +25,7 @@ public class WWWTextureLoader : MonoBehaviour {
 		} else {
 			OnLoad(null);
 		}
+		www.Dispose();
 	}
 
 }

@@ -173,7 +173,7 @@ A motor vehicle may within a period of 21 days after the date of expiry, be oper
 	/// <summary>
 	/// Headings by index, read with the same index as intro. Indexes 0 to 17 are named, and several
 	/// neighbouring indexes repeat a heading because one topic is spread over several texts ("A
-	/// Person is Disqualified" at 2 to 4, "Licence Codes" at 5 to 9). From index 18 on every
+	/// Person is Disqualified" at 2 to 6, "Licence Codes" at 7 to 9). From index 18 on every
 	/// element is empty, so those texts get a blank heading. The array has 30 elements against
 	/// intro's 20, so an index that is valid here can still be out of range for intro.
 	/// </summary>
@@ -189,10 +189,10 @@ A motor vehicle may within a period of 21 days after the date of expiry, be oper
 		"A Person is Disqualified",
 		//Index4 - A Person is Disqualified
 		"A Person is Disqualified",
-		//Index5 - Licence Codes
-		"Licence Codes",
-		//Index6 - Licence Codes
-		"Licence Codes",
+		//Index5 - A Person is Disqualified
+		"A Person is Disqualified",
+		//Index6 - A Person is Disqualified
+		"A Person is Disqualified",
 		//Index7- Licence Codes
 		"Licence Codes",
 		//Index8- Licence Codes

@@ -76,9 +76,9 @@ public class prelicence : MonoBehaviour {
 		"Pre-trip inspection, interior", // title heading
 		"Left turn", // title heading
 		"Reverse in straight line", // title heading
+		"Alley docking", // title heading
 		"Parallel parking", // title heading
-		"Alley docking", // title heading
-		"Alley docking", // title heading
+		"Parallel parking", // title heading
 		"Incline start",	// title heading
 		"Road test", // title heading
 		"Road test", // title heading

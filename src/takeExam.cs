@@ -99,7 +99,7 @@ public class takeExam : MonoBehaviour {
 		// appear.
 		for(int i=0; i<=27; i++)
 		{
-			questions[i]=Random.Range(0,roadRules.Length-1);
+			questions[i]=Random.Range(0,roadRules.Length);
 
 			if((questions[i]==36|| questions[i]==77|| questions[i]==81|| questions[i]==104|| questions[i]==105|| questions[i]==106|| questions[i]==107 ))
 			{
@@ -110,7 +110,7 @@ public class takeExam : MonoBehaviour {
 
 		for(int i=28; i<=55; i++)
 		{
-			questions[i]=Random.Range(0,roadSigns.Length-1);
+			questions[i]=Random.Range(0,roadSigns.Length);
 
 			if((questions[i]==107|| questions[i]==108|| questions[i]==109|| questions[i]==113|| questions[i]==114|| questions[i]==115|| questions[i]==116|| questions[i]==117))
 			{
@@ -423,6 +423,7 @@ public class takeExam : MonoBehaviour {
 			stateOfSubit=1;
 			page=0;
 			ReadText();
+			setSelected();
 			timerComplete=true;
 			
 

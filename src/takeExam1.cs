@@ -96,7 +96,7 @@ public class takeExam1 : MonoBehaviour {
 		// appear.
 		for(int i=0; i<=27; i++)
 		{
-			questions[i]=Random.Range(0,roadRules.Length-1);
+			questions[i]=Random.Range(0,roadRules.Length);
 			
 			if((questions[i]==11|| questions[i]==22|| questions[i]==23|| questions[i]==26|| questions[i]==32|| questions[i]==34|| questions[i]==36|| questions[i]==51|| questions[i]==53|| questions[i]==55|| questions[i]==77|| questions[i]==78
 			   || questions[i]==79|| questions[i]==81|| questions[i]==82|| questions[i]==84|| questions[i]==108|| questions[i]==109))
@@ -108,7 +108,7 @@ public class takeExam1 : MonoBehaviour {
 		
 		for(int i=28; i<=55; i++)
 		{
-			questions[i]=Random.Range(0,roadSigns.Length-1);
+			questions[i]=Random.Range(0,roadSigns.Length);
 			
 			if((questions[i]==105|| questions[i]==106|| questions[i]==107|| questions[i]==108|| questions[i]==109))
 			{
@@ -419,6 +419,7 @@ public class takeExam1 : MonoBehaviour {
 			stateOfSubit=1;
 			page=0;
 			ReadText();
+			setSelected();
 			timerComplete=true;
 			
 			

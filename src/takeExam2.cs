@@ -96,7 +96,7 @@ public class takeExam2 : MonoBehaviour {
 		// appear.
 		for(int i=0; i<=27; i++)
 		{
-			questions[i]=Random.Range(0,roadRules.Length-1);
+			questions[i]=Random.Range(0,roadRules.Length);
 			
 			if((questions[i]==104|| questions[i]==105|| questions[i]==106|| questions[i]==107 ))
 			{
@@ -107,7 +107,7 @@ public class takeExam2 : MonoBehaviour {
 		
 		for(int i=28; i<=55; i++)
 		{
-			questions[i]=Random.Range(0,roadSigns.Length-1);
+			questions[i]=Random.Range(0,roadSigns.Length);
 			
 			if((questions[i]==102|| questions[i]==105|| questions[i]==106|| questions[i]==113|| questions[i]==114|| questions[i]==115|| questions[i]==116|| questions[i]==117))
 			{
@@ -415,6 +415,7 @@ public class takeExam2 : MonoBehaviour {
 			stateOfSubit=1;
 			page=0;
 			ReadText();
+			setSelected();
 			timerComplete=true;
 			
 			

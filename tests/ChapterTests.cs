@@ -23,7 +23,12 @@ public class ChapterTests {
 	}
 
 	[Fact]
-	public void Introduction() => Chapter(1, "", 19, new introScript().GetString1, new introScript().GetString2);
+	public void IntroductionShowsTheDisqualificationsUnderTheirHeading() {
+		var p = Chapter(1, "", 19, new introScript().GetString1, new introScript().GetString2);
+		for (int page = 19; page > 6; page--)
+			p.Click("PreviousPage", 19);
+		Assert.Equal("A Person is Disqualified", p.Text("textHead"));
+	}
 
 	[Fact]
 	public void DrivingRules() => Chapter(2, "1", 74, new driversRules().GetString1, new driversRules().GetString2);
@@ -35,8 +40,13 @@ public class ChapterTests {
 	public void Responsibilities() => Chapter(3, "3", 39, new driverResponsibilities().GetString1, new driverResponsibilities().GetString2);
 
 	[Fact]
-	public void PreLicenceAndBikeTrackOnPage14Only() {
-		Chapter(8, "4", 26, new prelicence().GetString1, new prelicence().GetString2);
+	public void PreLicenceHeadsEachManoeuvreAndBikeTrackOnPage14Only() {
+		var yard = Chapter(8, "4", 26, new prelicence().GetString1, new prelicence().GetString2);
+		for (int page = 26; page > 18; page--)
+			yard.Click("PreviousPage4", 26);
+		Assert.Equal("Alley docking", yard.Text("textHead"));
+		yard.Click("NextPage4", 26);
+		Assert.Equal("Parallel parking", yard.Text("textHead"));
 		Chapter(17, "6", 26, new Prelicence2().GetString1, new Prelicence2().GetString2);
 		var p = Chapter(16, "5", 27, new prelicence1().GetString1, new prelicence1().GetString2);
 		Assert.Equal("transparent", p.Sprite("bikeTrackHolder"));

@@ -94,7 +94,7 @@ public class ExamTests {
 	}
 
 	[Fact]
-	public void ToggleSwitchKeepsOneChoiceAPageUntilSubmit() {
+	public void ToggleSwitchKeepsOneChoiceAPageUntilSubmitThenShowsPageOnesChoice() {
 		var p = Screen.Open(7);
 		p.Click("toggleSwitch", 1);
 		p.Click("toggleSwitch", 3);
@@ -103,6 +103,7 @@ public class ExamTests {
 		Assert.False(p.Toggle(3).isOn);
 		p.Click("pageMinus");
 		Assert.True(p.Toggle(3).isOn);
+		p.Click("pagePlus");
 		p.Click("calculateScore");
 		p.Click("toggleSwitch", 2);
 		Assert.Equal(new[] { false, false, true, false }, Enumerable.Range(1, 4).Select(i => p.Toggle(i).isOn));

@@ -88,7 +88,7 @@ namespace UnityEngine
 	public class WaitForEndOfFrame {}
 
 	// Finishes its request in the constructor.
-	public class WWW
+	public class WWW : IDisposable
 	{
 		public string error { get; }
 		public Texture2D texture { get; }
@@ -106,6 +106,8 @@ namespace UnityEngine
 				error = e.Message;
 			}
 		}
+
+		public void Dispose() {}
 	}
 }
 
