@@ -20,7 +20,7 @@ public class LoadWaiting : MonoBehaviour {
 		{
 			// 120 frames at 1/120 each, so a bar that starts empty reaches 1 just before the level
 			// loads.
-			loadbar.fillAmount+=0.008333334f;
+			loadbar.fillAmount+=1f/120;
 			yield return new WaitForEndOfFrame();
 			i++;
 		}
