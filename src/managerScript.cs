@@ -115,8 +115,8 @@ public class managerScript : MonoBehaviour {
 			num++;		
 		}
 		textPage.text = "Page "+System.Convert.ToString(num + 1)+" /"+System.Convert.ToString(a);
-		driverResponsibilities responsibly = new driverResponsibilities();
-		textField.text = responsibly.GetString1 (num);
+		driverResponsibilities responsibilities = new driverResponsibilities();
+		textField.text = responsibilities.GetString1 (num);
 		changeHeading3 ();
 	}
 
@@ -125,14 +125,14 @@ public class managerScript : MonoBehaviour {
 			num--;		
 		}		
 		textPage.text ="Page "+ System.Convert.ToString(num+1)+" /"+System.Convert.ToString(a);
-		driverResponsibilities responsibly = new driverResponsibilities();
-		textField.text = responsibly.GetString1 (num);
+		driverResponsibilities responsibilities = new driverResponsibilities();
+		textField.text = responsibilities.GetString1 (num);
 		changeHeading3 ();
 	}
 
 	public void changeHeading3(){
-		driverResponsibilities responsibly = new driverResponsibilities();
-		textHead.text = responsibly.GetString2 (num);
+		driverResponsibilities responsibilities = new driverResponsibilities();
+		textHead.text = responsibilities.GetString2 (num);
 	}
 
 
