@@ -55,24 +55,24 @@ public class textFiles : MonoBehaviour {
 
 	public void ReadText()
 	{
-		string Dumy = "";
+		string questionText = "";
 		if (chapSelect == 1) {
 			items = roadRules.Length;
-			Dumy = roadRules [page - 1].text;
+			questionText = roadRules [page - 1].text;
 		}
 		if (chapSelect == 2) {
 			items = roadSigns.Length;
-			Dumy = roadSigns [page - 1].text;
+			questionText = roadSigns [page - 1].text;
 		}
 		if (chapSelect == 3) 
 		{
 			items = vehControls.Length;
-			Dumy = vehControls  [page - 1].text;
+			questionText = vehControls  [page - 1].text;
 		}
 		// For example, the second of five assets shows "Page 2/5".
 		Page.text = "Page " + System.Convert.ToString (page) + "/" + System.Convert.ToString(items);
 
-		string[] text = Dumy.Split ('\n');
+		string[] text = questionText.Split ('\n');
 		{
 			Heading.text = text [0];
 			Text1.text = text [1];
